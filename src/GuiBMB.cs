@@ -1,0 +1,5 @@
+using UnityEngine;
+public class GuiBMB<T> : MonoBehaviour
+{
+	public static PanelTween PT = new PanelTween();
+}

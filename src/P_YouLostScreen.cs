@@ -1,0 +1,3 @@
+public class P_YouLostScreen : GuiBMB<P_YouLostScreen>
+{
+}

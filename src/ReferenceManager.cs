@@ -1,0 +1,4 @@
+public class ReferenceManager : BMBSingleton<ReferenceManager>
+{
+	public Player player;
+}

@@ -1,0 +1,5 @@
+// Stand-in for NGUI's label.
+public class UILabel
+{
+	public string text;
+}
