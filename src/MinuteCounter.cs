@@ -48,8 +48,6 @@ public class MinuteCounter : BMBSingleton<MinuteCounter>
 			
 			
 			
-			// The check runs every frame while canCount stays true, so once timer reaches zero the
-			// losing sequence repeats each frame until something else clears canCount.
 			if(timer <= 0)
 			{
 				//Disables the player we will suspect
@@ -67,6 +65,9 @@ public class MinuteCounter : BMBSingleton<MinuteCounter>
 				
 				//Sets the player to not in game
 				ReferenceManager.I.player.inGame = false;
+				
+				// Stops the countdown until the levels panel sets it again
+				canCount = false;
 			}
 		}
 		else

@@ -29,6 +29,8 @@ public class MinuteCounterTests
 		PanelTween shownBefore = new PanelTween { shown = true };
 		counter.timer = 1;
 		counter.SendMessage("Update");
+		counter.SendMessage("Update");
+		Assert.Equal(0, counter.timer);
 		Assert.True(GuiBMB<P_YouLostScreen>.PT.shown);
 		Assert.False(shownBefore.shown);
 		Assert.False(ReferenceManager.I.player.enabled);
