@@ -32,7 +32,7 @@ public class MinuteCounter : BMBSingleton<MinuteCounter>
 		if(canCount)
 		{
 			// Reduces the timer with deltatime
-			timer -=  Time.deltaTime;
+			timer = System.Math.Max(timer - Time.deltaTime, 0);
 			
 			// Only counts time while the countdown runs; reset through ResetAnalyticsTimer.
 			analyticsTimer += Time.deltaTime;

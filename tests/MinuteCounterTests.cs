@@ -27,10 +27,11 @@ public class MinuteCounterTests
 	public void TimeOutLosesTheGame()
 	{
 		PanelTween shownBefore = new PanelTween { shown = true };
-		counter.timer = 1;
+		counter.timer = 0.5f;
 		counter.SendMessage("Update");
 		counter.SendMessage("Update");
 		Assert.Equal(0, counter.timer);
+		Assert.False(counter.canCount);
 		Assert.True(GuiBMB<P_YouLostScreen>.PT.shown);
 		Assert.False(shownBefore.shown);
 		Assert.False(ReferenceManager.I.player.enabled);
