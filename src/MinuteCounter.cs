@@ -43,8 +43,7 @@ public class MinuteCounter : BMBSingleton<MinuteCounter>
 			seconds = Mathf.FloorToInt(timer - (minutes* 60));
 			
 			// This is good magic bits if you ask me :)
-			string timerString = string.Format("{0:00}:{1:00}", minutes, seconds);
-			timerLabel.text = timerString	;
+			timerLabel.text = string.Format("{0:00}:{1:00}", minutes, seconds);
 			
 			
 			
